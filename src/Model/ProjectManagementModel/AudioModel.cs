@@ -1,0 +1,9 @@
+namespace MovieMaker.Models.Model.ProjectManagementModel
+{
+    /// <summary>
+    /// Adds nothing to MaterialBase.
+    /// </summary>
+    public class AudioModel : MaterialBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace MovieMaker.Models.Model.ResourceUpdateModels
+{
+    /// <summary>
+    /// 下载状态
+    /// </summary> 
+    public enum DownloadStates
+    {
+        ToDownload,
+        DownloadOk,
+        DownloadException,
+    }
+}

@@ -1,0 +1,13 @@
+namespace MovieMaker.Models.OperationFlow.ProfessionalEntity.Effect
+{
+    /// <summary>
+    /// Apply To All Entity
+    /// </summary>
+    public class EffectApplyToAllEntity
+    {
+        /// <summary>
+        /// Material
+        /// </summary>
+        public MaterialModel Material { get; set; }
+    }
+}
