@@ -618,7 +618,7 @@ namespace MovieMaker.Models
 			set;
 		}
 
-		public MovieMaker.Models.Model.ResourceUpdateModels.ClientCategoryFile ElementModel
+		public MovieMaker.Models.Model.ResourceUpdateModels.ClientElementFile ElementModel
 		{
 			get;
 			set;

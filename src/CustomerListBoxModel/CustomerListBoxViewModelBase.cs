@@ -1,11 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using MovieMaker.Common.Base;
 using MovieMaker.Models.Base;
-using MovieMaker.Models.Common;
-using MovieMaker.Models.CustomerListBoxModel.CustomerListBoxData;
 using MovieMaker.Models.Interfaces;
 using MovieMaker.Models.Model.ResourceUpdateModels;
 
@@ -155,6 +154,17 @@ namespace MovieMaker.Models.CustomerListBoxModel
             item.IsLastClickItem = true;
         }
 
+        public void UnSelectedAll()
+        {
+            foreach (ICategory category in Categories)
+            {
+                foreach (IListBoxItemData item in category.ItemsInfo)
+                {
+                    item.IsSelected = false;
+                }
+            }
+        }
+
         #region Commands
         public ICommand CmdAdd { get; private set; }
         public ICommand CmdPreviewMouseLeftButtonDown { get; private set; }
@@ -172,6 +182,7 @@ namespace MovieMaker.Models.CustomerListBoxModel
         private ICategory _currentSelected;
         private bool _isTimeLineSelected = false;
         public ObservableCollection<ICategory> Categories { get; private set; }
+        IList<ICategory> ICustomerListBoxData.Categories => Categories;
         public ICategory CurrentSelected
         {
             get { return _currentSelected; }

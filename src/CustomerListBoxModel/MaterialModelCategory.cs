@@ -161,6 +161,8 @@ namespace MovieMaker.Models.CustomerListBoxModel
             }
         }
 
+        public IList<IListBoxItemData> ItemsInfo { get; } = new List<IListBoxItemData>();
+
         public MaterialModelCategory()
         {
         }

@@ -29,5 +29,7 @@ namespace MovieMaker.Models.Interfaces
         string Icon { get; set; }
 
         bool IsNew { get; set; } //是否为最新
+
+        IList<IListBoxItemData> ItemsInfo { get; }
     }
 }

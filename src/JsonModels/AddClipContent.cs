@@ -32,6 +32,109 @@ namespace MovieMaker.Models.JsonModels
     }
 
     /// <summary>
+    /// 添加素材片段
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    public class AddClipContent : ContentBase
+    {
+        /// <summary>
+        /// 素材在轨道中的索引
+        /// </summary>
+        [DataMember]
+        public virtual int Index
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 素材路径，变速素材为 速度:路径
+        /// </summary>
+        [DataMember]
+        public string Resource
+        {
+            get;
+            set;
+        }
+        [DataMember]
+        public string MltService
+        {
+            get;
+            set;
+        }
+        [DataMember]
+        public string Type
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 空白长度
+        /// </summary>
+        [DataMember]
+        public string BlankLength
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 素材片段在源文件中的起始位置
+        /// </summary>
+        public int SourceStart
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 素材片段在源文件中的持续时间
+        /// </summary>
+        public int SourceDuration
+        {
+            get;
+            set;
+        }
+        public int SourceSpeedTotalFrames
+        {
+            get;
+            set;
+        }
+        public MovieMaker.Models.PropertyEffects.EffectAttributeModel AttributeInfo
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 素材上的滤镜
+        /// </summary>
+        public List<AddFilterContent> EffectIds
+        {
+            get;
+            set;
+        }
+        public List<KeyFrameBaseEntity> KeyFrameBaseEntities
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 时长
+        /// </summary>
+        public int Duration
+        {
+            get
+            {
+                return EndTime - BeginTime + 1;
+            }
+        }
+        public AddClipContent()
+        {
+            EffectIds = new List<AddFilterContent>();
+            KeyFrameBaseEntities = new List<KeyFrameBaseEntity>();
+            Action = BatchCommandType.Add_Clip.ToString();
+        }
+    }
+
+    /// <summary>
     /// 多片段类型添加
     /// </summary>
     [DataContract]

@@ -1,8 +1,6 @@
 using MovieMaker.Models.JsonModels;
-using MovieMaker.Models.JsonModels.Materials;
 using MovieMaker.Models.Model;
 using MovieMaker.Models.Model.EnumType;
-using MovieMaker.Models.Model.Pagination;
 using MovieMaker.Models.Model.PropertyEditModel;
 using MovieMaker.Models.Model.RatioModel;
 using MovieMaker.Models.Ext;
@@ -13,7 +11,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using MovieMaker.Models.Model.Crop;
-using MovieMaker.Common.Model.Enum;
 
 namespace MovieMaker.Models.OperationFlow
 {

@@ -210,6 +210,16 @@ namespace MovieMaker.Models.Model.Export
         }
     }
 
+    [Serializable]
+    public class TypeItem
+    {
+    }
+
+    [Serializable]
+    public class VideoDecoderResolution
+    {
+    }
+
     /// <summary>
     /// Root element name "category"; every property is a plain string or bool, so all become child
     /// elements of that name.

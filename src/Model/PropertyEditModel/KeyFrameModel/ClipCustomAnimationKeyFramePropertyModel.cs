@@ -21,7 +21,7 @@ namespace MovieMaker.Models.Model.PropertyEditModel.KeyFrameModel
 
             foreach (var item in clipContent.KeyFrameBaseEntities)
             {
-                if (item.KeyFrameType == EnumType.KeyFrameTypeEnum.CustomAnimationKeyFrameEntity)
+                if (item.KeyFrameType == KeyFrameType.CustomAnimation)
                 {
                     if (item is CustomAnimationKeyFrameEntity tt)
                     {

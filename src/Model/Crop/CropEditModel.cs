@@ -1,0 +1,6 @@
+namespace MovieMaker.Models.Model.Crop
+{
+    public class CropEditModel
+    {
+    }
+}

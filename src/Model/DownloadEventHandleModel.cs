@@ -1,0 +1,6 @@
+namespace MovieMaker.Models.Model
+{
+    public class DownloadEventHandleModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace MovieMaker.Models.Model
+{
+    [Serializable]
+    public class MyPoint
+    {
+    }
+}

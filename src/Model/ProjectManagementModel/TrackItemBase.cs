@@ -1,0 +1,9 @@
+using System;
+
+namespace MovieMaker.Models.Model.ProjectManagementModel
+{
+    [Serializable]
+    public class TrackItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MovieMaker.Models.Model.RatioModel
+{
+    public class AspectRatioModel
+    {
+    }
+}
