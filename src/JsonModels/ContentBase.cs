@@ -66,11 +66,11 @@ namespace MovieMaker.Models.JsonModels
         public string TrackID { get; set; }
 
         /// <summary>
-        /// Subclasses set Action in their constructors to name the command; outside code cannot
-        /// change it.
+        /// Subclasses and the library's extensions set Action to name the command; outside code
+        /// cannot change it.
         /// </summary>
         [DataMember()]
-        public string Action { get; protected set; }
+        public string Action { get; protected internal set; }
 
         public ContentBase()
         {

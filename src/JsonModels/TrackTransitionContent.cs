@@ -54,8 +54,7 @@ namespace MovieMaker.Models.JsonModels
         public TrackTransitionContent ToAlterContent()
         {
             // The copy gets a fresh ID first, then the initializer replaces it with the source ID.
-            // Property is shared, not copied. Index_A, Index_B, TrackType, TrackID, BeginTime and
-            // EndTime are not carried over and fall back to defaults.
+            // Property is shared, not copied.
             return new TrackTransitionContent()
             {
                 Tag = Tag,
@@ -65,6 +64,12 @@ namespace MovieMaker.Models.JsonModels
                 Out = Out,
                 TrackID_A = TrackID_A,
                 TrackID_B = TrackID_B,
+                Index_A = Index_A,
+                Index_B = Index_B,
+                TrackType = TrackType,
+                TrackID = TrackID,
+                BeginTime = BeginTime,
+                EndTime = EndTime,
                 Property = Property,
                 Action = BatchCommandType.Alter_Transition.ToString()
             };

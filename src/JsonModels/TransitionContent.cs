@@ -69,9 +69,8 @@ namespace MovieMaker.Models.JsonModels
     public static class TransitionContentExtensition
     {
         /// <summary>
-        /// Returns a copy whose Action still names an add command, because the default constructor
-        /// sets Add_Transition and nothing changes it. Property, RawModel and VideoTransition are
-        /// shared.
+        /// Returns a copy whose Action is Alter_Transition. Property, RawModel and VideoTransition
+        /// are shared.
         /// </summary>
         public static TransitionContent ToAlterContent(this TransitionContent transitionContent)
         {
@@ -95,7 +94,8 @@ namespace MovieMaker.Models.JsonModels
                 TrackType = transitionContent.TrackType,
                 TrackID_A = transitionContent.TrackID_A,
                 TrackID_B = transitionContent.TrackID_B,
-                VideoTransition = transitionContent.VideoTransition
+                VideoTransition = transitionContent.VideoTransition,
+                Action = BatchCommandType.Alter_Transition.ToString()
             };
 
         }

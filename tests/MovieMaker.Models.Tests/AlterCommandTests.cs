@@ -38,6 +38,11 @@ namespace MovieMaker.Models.Tests
             Assert.Equal(transition.ID, alter.TransitionID);
             Assert.Equal(new object[] { "Track1", "Track2", 1, 2, "a", "b", 2.5, TransitionCategory.Animation },
                 new object[] { alter.TrackID_A, alter.TrackID_B, alter.Index_A, alter.Index_B, alter.ClipAID, alter.ClipBID, alter.Duration, alter.TrackType });
+
+            var content = new TransitionContent { TrackID = "Track3", Index_A = 4, Index_B = 5 };
+            TransitionContent contentAlter = content.ToAlterContent();
+            Assert.Equal("Alter_Transition", contentAlter.Action);
+            Assert.Equal(new object[] { content.ID, "Track3", 4, 5 }, new object[] { contentAlter.ID, contentAlter.TrackID, contentAlter.Index_A, contentAlter.Index_B });
         }
 
         [Fact]
@@ -83,6 +88,7 @@ namespace MovieMaker.Models.Tests
             Assert.Equal("Alter_Transition", alter.Action);
             Assert.Equal(content.ID, alter.ID);
             Assert.Same(content.Property, alter.Property);
+            Assert.Equal(new object[] { TransitionCategory.Animation, "Track2", 0, 50 }, new object[] { alter.TrackType, alter.TrackID, alter.BeginTime, alter.EndTime });
         }
 
         [Fact]

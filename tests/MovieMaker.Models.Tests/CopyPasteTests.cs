@@ -105,16 +105,19 @@ namespace MovieMaker.Models.Tests
         }
 
         [Fact]
-        public void AudioCopyFallsBackToTheMaterialFrameCount()
+        public void AudioCopyKeepsItsSourceSpanAndFallsBackToTheMaterialFrameCount()
         {
             AddClipContent clip = MediaClip();
 
             var clone = (CopyPasteAudio)CopyPasteAudio.ConvertFrom(clip).Clone();
             AddClipContent pasted = CopyPasteAudio.ConvertTo(clone);
 
-            Assert.Equal(new object[] { "Track2", "2:holiday.mp4", 100, 349, 2000 }, new object[] { pasted.TrackID, pasted.Resource, pasted.BeginTime, pasted.EndTime, pasted.SourceSpeedTotalFrames });
+            Assert.Equal(new object[] { "Track2", "2:holiday.mp4", 100, 349, 20, 500, 1000 },
+                new object[] { pasted.TrackID, pasted.Resource, pasted.BeginTime, pasted.EndTime, pasted.SourceStart, pasted.SourceDuration, pasted.SourceSpeedTotalFrames });
             Assert.Equal("blur", Assert.Single(pasted.EffectIds).Title);
-            Assert.Equal(1234, new CopyPasteAudio { SourceSpeedTotalFrames = 1234 }.SourceSpeedTotalFrames);
+
+            clip.SourceSpeedTotalFrames = 0;
+            Assert.Equal(2000, CopyPasteAudio.ConvertTo((CopyPasteAudio)CopyPasteAudio.ConvertFrom(clip).Clone()).SourceSpeedTotalFrames);
         }
 
         [Fact]

@@ -143,7 +143,7 @@ namespace MovieMaker.Models.Tests
             Assert.Equal(animation.Guid, transition.ID);
             Assert.Equal(new object[] { 105, 150, "105", "150", "Track2", "Track0", "Track2" },
                 new object[] { transition.BeginTime, transition.EndTime, transition.In, transition.Out, transition.TrackID, transition.TrackID_A, transition.TrackID_B });
-            Assert.Equal("105=0.1%/0.2%:0.5%x0.5%;150=0.3%/0.4%:1%x1%", transition.Property["geometry"]);
+            Assert.Equal("105=10%/20%:50%x50%;150=30%/40%:100%x100%", transition.Property["geometry"]);
             Assert.Equal(TransitionCategory.Animation, transition.TrackType);
             Assert.Same(animation, ClipAnimationPropertiesModel.ConvertToClipAnimation(transition));
             Assert.Equal(animation.Guid, animation.ConvertToTrackTransitionContent(clip).ID);

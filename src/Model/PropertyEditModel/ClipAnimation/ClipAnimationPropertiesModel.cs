@@ -63,14 +63,14 @@ namespace MovieMaker.Models.Model.PropertyEditModel.ClipAnimation
         /// <summary>
         /// Builds the two-keyframe geometry string "frame=left%/top%:width%xheight%", begin and end
         /// joined by ';'. For frames 10 and 40 with left 0.1, top 0.2, width 0.5, height 0.5 at
-        /// both ends it gives "10=0.1%/0.2%:0.5%x0.5%;40=0.1%/0.2%:0.5%x0.5%". The values are
-        /// written as stored, with no scaling to 0-100.
+        /// both ends it gives "10=10%/20%:50%x50%;40=10%/20%:50%x50%". The values are scaled from
+        /// 0.0 - 1.0 to percent of the picture.
         /// </summary>
         public string ToGeometry(int beginFrameIndex, int endFrameIndex)
         {
             return string.Format("{0}={1}%/{2}%:{3}%x{4}%;{5}={6}%/{7}%:{8}%x{9}%",
-                          beginFrameIndex, LeftBegin, TopBegin, WidthBegin, HeightBegin
-                        , endFrameIndex, LeftEnd, TopEnd, WidthEnd, HeightEnd);
+                          beginFrameIndex, LeftBegin * 100, TopBegin * 100, WidthBegin * 100, HeightBegin * 100
+                        , endFrameIndex, LeftEnd * 100, TopEnd * 100, WidthEnd * 100, HeightEnd * 100);
         }
 
         /// <summary>

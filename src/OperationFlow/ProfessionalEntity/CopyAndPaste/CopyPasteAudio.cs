@@ -35,9 +35,8 @@ namespace MovieMaker.Models.OperationFlow.ProfessionalEntity.CopyAndPaste
         public List<CopyPasteFilter> EffectIds { get; set; }
 
         /// <summary>
-        /// Only Resource, timing, RawModel, filters and track are taken; SourceStart,
-        /// SourceDuration, SourceSpeedTotalFrames, Type and Id stay at defaults, so a later
-        /// ConvertTo writes SourceSpeedTotalFrames from RawModel.FpsLength.
+        /// Resource, timing, source range, SourceSpeedTotalFrames, RawModel, filters and track are
+        /// taken; Type and Id stay at defaults.
         /// </summary>
         public static CopyPasteAudio ConvertFrom(AddClipContent clipContent)
         {
@@ -48,6 +47,9 @@ namespace MovieMaker.Models.OperationFlow.ProfessionalEntity.CopyAndPaste
                 In = clipContent.In,
                 Out = clipContent.Out,
                 RawModel = clipContent.RawModel,
+                SourceStart = clipContent.SourceStart,
+                SourceDuration = clipContent.SourceDuration,
+                SourceSpeedTotalFrames = clipContent.SourceSpeedTotalFrames,
                 EffectIds = new List<CopyPasteFilter>(),
                 BeginTime = clipContent.BeginTime,
                 TrackId = clipContent.TrackID
@@ -93,8 +95,8 @@ namespace MovieMaker.Models.OperationFlow.ProfessionalEntity.CopyAndPaste
         }
 
         /// <summary>
-        /// Filters are deep-cloned; RawModel and the strings are shared. Source fields and Type are
-        /// not carried into the clone, so they return to defaults.
+        /// Filters are deep-cloned; RawModel and the strings are shared. The source fields are
+        /// carried into the clone; Type returns to its default.
         /// </summary>
         public override CopyPasteContent Clone()
         {
@@ -105,6 +107,9 @@ namespace MovieMaker.Models.OperationFlow.ProfessionalEntity.CopyAndPaste
                 In = In,
                 Out = Out,
                 RawModel = RawModel,
+                SourceStart = SourceStart,
+                SourceDuration = SourceDuration,
+                SourceSpeedTotalFrames = SourceSpeedTotalFrames,
                 EffectIds = new List<CopyPasteFilter>(),
                 PasteBeginTime = PasteBeginTime,
                 BeginTime = BeginTime,
