@@ -441,7 +441,7 @@ namespace MovieMaker.Models.CustomerListBoxModel
             set
             {
                 RealData.IconPreviewUrl = value;
-                OnPropertyChanged(nameof(IconPreviewUrl));
+                OnPropertyChanged(nameof(IconPreviewPath));
             }
 
         }
@@ -702,14 +702,17 @@ namespace MovieMaker.Models.CustomerListBoxModel
         }
 
         /// <summary>
-        /// The handler detaches itself first. It writes the file only on success with a non-empty
+        /// The handler detaches itself and disposes its client first. It writes the file only on success with a non-empty
         /// result, and shows it only if the preview is still visible.
         /// </summary>
         private void Client_DownloadDataCompleted(object sender, System.Net.DownloadDataCompletedEventArgs e)
         {
             var client = sender as WebClient;
             if (client != null)
+            {
                 client.DownloadDataCompleted -= Client_DownloadDataCompleted;
+                client.Dispose();
+            }
 
             string previewLocalPath = Path.Combine(PathUtils.LocalConfigsPath, ID + ".gif");
             if (e.Error == null && e.Result != null && e.Result.Length > 0)

@@ -18,6 +18,7 @@ namespace MovieMaker.Models.JsonModels
         /// <summary>
         /// 分辨率
         /// </summary>
+        [DataMember()]
         public string Resolution { get; set; }
 
         /// <summary>

@@ -109,8 +109,12 @@ namespace MovieMaker.Models.Tests
         {
             AddClipContent clip = MediaClip();
 
-            var clone = (CopyPasteAudio)CopyPasteAudio.ConvertFrom(clip).Clone();
+            CopyPasteAudio copy = CopyPasteAudio.ConvertFrom(clip);
+            copy.Type = "audio";
+            var clone = (CopyPasteAudio)copy.Clone();
             AddClipContent pasted = CopyPasteAudio.ConvertTo(clone);
+
+            Assert.Equal("audio", clone.Type);
 
             Assert.Equal(new object[] { "Track2", "2:holiday.mp4", 100, 349, 20, 500, 1000 },
                 new object[] { pasted.TrackID, pasted.Resource, pasted.BeginTime, pasted.EndTime, pasted.SourceStart, pasted.SourceDuration, pasted.SourceSpeedTotalFrames });

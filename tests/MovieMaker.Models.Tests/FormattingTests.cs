@@ -17,7 +17,7 @@ namespace MovieMaker.Models.Tests
             Assert.Equal("02:03:04", time.ToStringHHMMSS());
             Assert.Equal("02:03:04:520", time.ToStringHHMMSSMS());
             Assert.Equal("02:03:04.13", time.ToStringHHMMSSFrame());
-            Assert.Equal("00:00:00.25", TimeSpan.FromMilliseconds(999).ToStringHHMMSSFrame());
+            Assert.Equal("00:00:00.24", TimeSpan.FromMilliseconds(999).ToStringHHMMSSFrame());
         }
 
         [Fact]

@@ -96,12 +96,13 @@ namespace MovieMaker.Models.OperationFlow.ProfessionalEntity.CopyAndPaste
 
         /// <summary>
         /// Filters are deep-cloned; RawModel and the strings are shared. The source fields are
-        /// carried into the clone; Type returns to its default.
+        /// carried into the clone, and so is Type.
         /// </summary>
         public override CopyPasteContent Clone()
         {
             var copy = new CopyPasteAudio()
             {
+                Type = Type,
                 Resource = Resource,
                 Duration = Duration,
                 In = In,
