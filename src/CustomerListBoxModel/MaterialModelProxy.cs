@@ -702,8 +702,8 @@ namespace MovieMaker.Models.CustomerListBoxModel
         }
 
         /// <summary>
-        /// The handler detaches itself and disposes its client first. It writes the file only on success with a non-empty
-        /// result, and shows it only if the preview is still visible.
+        /// The handler detaches itself and disposes its client first. It writes the file only on
+        /// success with a non-empty result, and shows it only if the preview is still visible.
         /// </summary>
         private void Client_DownloadDataCompleted(object sender, System.Net.DownloadDataCompletedEventArgs e)
         {
