@@ -12,9 +12,9 @@ namespace MovieMaker.Models.Constants
         public const double GroupHeaderMarginBottom = 12;
 
         /// <summary>
-        /// Actual heights include margins: 97 + 16 = 113, and 16 + 8 + 12 = 36.
+        /// Actual heights include margins.
         /// </summary>
-        public const double ListViewItemActualHeight = 113;
-        public const double GroupHeaderActualHeight = 36;
+        public const double ListViewItemActualHeight = ListViewItemHeight + ListViewItemMarginBottom;
+        public const double GroupHeaderActualHeight = GroupHeaderHeight + GroupHeaderMarginTop + GroupHeaderMarginBottom;
     }
 }
