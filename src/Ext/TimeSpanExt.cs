@@ -21,7 +21,7 @@ namespace MovieMaker.Models.Ext
         {
             // The last field is a frame count at 25 per second, cut down to a whole frame. For
             // example, 520 ms gives 13, and 999 ms gives 24.
-            return string.Format("{0:D2}:{1:D2}:{2:D2}.{3:D2}", obj.Hours, obj.Minutes, obj.Seconds, (int)((double)obj.Milliseconds / (double)(1000) * 25));
+            return string.Format("{0:D2}:{1:D2}:{2:D2}.{3:D2}", obj.Hours, obj.Minutes, obj.Seconds, (int)(obj.Milliseconds / 1000.0 * 25));
         }
     }
 }

@@ -109,7 +109,7 @@ namespace MovieMaker.Models.Extensions
             clipContent.SourceStart = (int)Math.Floor(intIn * speed);
             // Worked example: In=10, Out=19, speed 2.0 gives SourceStart 20 and SourceDuration 20;
             // fractional results are floored.
-            clipContent.SourceDuration = (int)Math.Floor(clipFrames * speed); ;
+            clipContent.SourceDuration = (int)Math.Floor(clipFrames * speed);
         }
 
 

@@ -74,12 +74,11 @@ namespace MovieMaker.Models.Model.PropertyEditModel.ClipAnimation
         }
 
         /// <summary>
-        /// Returns null when Tag is not a ClipAnimationPropertiesModel. The "?? null" adds nothing.
+        /// Returns null when Tag is not a ClipAnimationPropertiesModel.
         /// </summary>
         public static ClipAnimationPropertiesModel ConvertToClipAnimation(TrackTransitionContent trackTransitionContent)
         {
-            var clipAnimationPropertiesModel = trackTransitionContent.Tag as ClipAnimationPropertiesModel;
-            return clipAnimationPropertiesModel ?? null;
+            return trackTransitionContent.Tag as ClipAnimationPropertiesModel;
         }
 
         /// <summary>
