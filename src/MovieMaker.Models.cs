@@ -781,9 +781,9 @@ namespace MovieMaker.Models
 			if (material._Type == MaterialType.VisualEffects && material.VideoEffectType == MovieMaker.Models.Model.EnumType.VideoEffectType.Overlay)
 			{
 				Dictionary<string, string> effectJson = material.EffectJson;
-				string value = null;
-				string value2 = null;
-				if (effectJson.TryGetValue("resource", out value) && effectJson.TryGetValue("mlt_service", out value2) && value.ToLower().EndsWith(".webm") && value2.Equals("watermark"))
+				string resource = null;
+				string mltService = null;
+				if (effectJson.TryGetValue("resource", out resource) && effectJson.TryGetValue("mlt_service", out mltService) && resource.ToLower().EndsWith(".webm") && mltService.Equals("watermark"))
 				{
 					return true;
 				}

@@ -10,10 +10,10 @@ namespace MovieMaker.Models.Model.ProjectManagementModel
         /// </summary>
         public int Compare(AudioClipContent x, AudioClipContent y)
         {
-            int A = int.Parse(x.ClipData.BlankLength);
-            int B = int.Parse(y.ClipData.BlankLength);
+            int xBlankLength = int.Parse(x.ClipData.BlankLength);
+            int yBlankLength = int.Parse(y.ClipData.BlankLength);
             // Plain subtraction can overflow for values far apart.
-            return A - B;
+            return xBlankLength - yBlankLength;
         }
     }
 }

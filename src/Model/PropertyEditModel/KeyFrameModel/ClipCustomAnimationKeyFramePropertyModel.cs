@@ -14,7 +14,7 @@ namespace MovieMaker.Models.Model.PropertyEditModel.KeyFrameModel
         /// </summary>
         public static ClipCustomAnimationKeyFramePropertyModel CreateClipCustomAnimationKeyFramePropertyModel(AddClipContent clipContent)
         {
-            var customAnimationKeyFrameEntities = new ClipCustomAnimationKeyFramePropertyModel()
+            var clipCustomAnimationKeyFramePropertyModel = new ClipCustomAnimationKeyFramePropertyModel()
             {
                 CustomAnimationKeyFrameEntities = new List<CustomAnimationKeyFrameEntity>()
             };
@@ -23,14 +23,14 @@ namespace MovieMaker.Models.Model.PropertyEditModel.KeyFrameModel
             {
                 if (item.KeyFrameType == KeyFrameType.CustomAnimation)
                 {
-                    if (item is CustomAnimationKeyFrameEntity tt)
+                    if (item is CustomAnimationKeyFrameEntity customAnimationKeyFrameEntity)
                     {
-                        customAnimationKeyFrameEntities.CustomAnimationKeyFrameEntities.Add(tt);
+                        clipCustomAnimationKeyFramePropertyModel.CustomAnimationKeyFrameEntities.Add(customAnimationKeyFrameEntity);
                     }
                 }
             }
 
-            return customAnimationKeyFrameEntities;
+            return clipCustomAnimationKeyFramePropertyModel;
         }
     }
 }
