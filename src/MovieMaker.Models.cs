@@ -1100,8 +1100,7 @@ namespace MovieMaker.Models.Structs
 				OS_Version = Environment.OSVersion.VersionString,
 				Time = DateTime.Now
 			};
-			System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-			result.App_Version = executingAssembly.GetName().Version.ToString();
+			result.App_Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			return result;
 		}
 	}
@@ -1234,7 +1233,7 @@ namespace MovieMaker.Models.PropertyEffects
 			}
 			if (LUTS != null && LUTS.Count > 0)
 			{
-				return LUTS.FirstOrDefault((object t) => Path.GetFileNameWithoutExtension(t.ToString()) == LUT3D)?.ToString();
+				return LUTS.FirstOrDefault(t => Path.GetFileNameWithoutExtension(t.ToString()) == LUT3D)?.ToString();
 			}
 			return null;
 		}
