@@ -633,8 +633,6 @@ namespace MovieMaker.Models
 		public long CreatedDate
 		{
 			get;
-			// Lazily read on first access and cached; DateTime.MinValue marks "not yet read". If
-			// the read also yields MinValue, the file is read again on the next access.
 			set;
 		}
 
@@ -642,6 +640,8 @@ namespace MovieMaker.Models
 		{
 			get
 			{
+				// Lazily read on first access and cached; DateTime.MinValue marks "not yet read". If
+				// the read also yields MinValue, the file is read again on the next access.
 				if (_fileCreateTime == DateTime.MinValue)
 				{
 					_fileCreateTime = ReadFileCreateTime(this.SourceFileAddress);
